@@ -142,7 +142,7 @@ namespace Nokia.Online.CareSuite.Tests {
             Assert.Equal(new[] { "20.0.5", "20.1.0" }, args.Result.Select(r => r.version));
 
             // A service that never answers: the call stays open until it is cancelled.
-            var silent = new TcpListener(IPAddress.Loopback, StubFixture.FreePort());
+            var silent = new TcpListener(IPAddress.Loopback, 0);
             silent.Start();
             client.Url = "http://127.0.0.1:" + ((IPEndPoint)silent.LocalEndpoint).Port + "/";
             var cancelled = new TaskCompletionSource<GetProductListCompletedEventArgs>();

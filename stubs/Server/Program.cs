@@ -100,7 +100,7 @@ namespace CareSuiteStub {
                 case "GetProductConfigFileList":
                     return Products(s0).SelectMany(Files).ToArray();
                 case "GetReleasesForProduct":
-                    return catalogue.Elements("product").Where(e => Id(e) == long.Parse(p["longVal"])).Elements("release").Select(r => new Release { releaseID = Id(r), version = VersionOf(r) }).ToArray();
+                    return Products(null).Where(e => Id(e) == long.Parse(p["longVal"])).Elements("release").Select(r => new Release { releaseID = Id(r), version = VersionOf(r) }).ToArray();
                 case "GetReleaseVariants":
                     return Releases(null).Where(r => Id(r) == long.Parse(p["longVal"])).Elements("variant").Select(ToVariant).ToArray();
                 case "GetListOfProductCodes":
